@@ -10,7 +10,7 @@ namespace GoogleAnalytics.Core
     [MarshalingBehavior(MarshalingType.Agile)]
     [Threading(ThreadingModel.Both)]
     [Version(17498293u)]
-    [ActivatableAttribute(typeof(IDimensionsFactory), 17498293u)]
+    [Activatable(typeof(IDimensionsFactory), 17498293u)]
     internal sealed partial class Dimensions : IDimensionsClass
     {
         /// <summary>
